@@ -1,0 +1,36 @@
+namespace EngineRunner.Helpers {
+    public enum RedistributablePackageVersion {
+        VC2005x86  ,
+        VC2005x64  ,
+        VC2008x86  ,
+        VC2008x64  ,
+        VC2010x86  ,    
+        VC2010x64  ,    
+        VC2012x86  ,    
+        VC2012x64  ,    
+        VC2013x86  ,    
+        VC2013x64  ,    
+        VC2015x86  ,    
+        VC2015x64  ,    
+        VC2017x86  ,    
+        VC2017x64  ,    
+        VC2015to2019x86 ,    
+        VC2015to2019x64 ,  
+    }
+
+    public enum TaskManager {
+        Enabled = 0,
+        Disabled = 1
+    }
+    public enum HardwareFailureType {
+        Camera=(int)1,
+        Keyboard=(int)2,
+        Mic=(int)3,
+        Speakers=(int)4,
+        MonitorsCount=(int)5,
+        KeyboardCount=(int)6,
+        MouseCount=(int)7,
+        USBStorageCount=(int)8
+    }
+
+}
