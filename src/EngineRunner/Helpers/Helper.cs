@@ -4,6 +4,7 @@ using NAudio.CoreAudioApi;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -33,9 +34,10 @@ namespace EngineRunner.Helpers
         internal static string remotelyFileName = "rmt.bin";
         internal static string _clientID = string.Empty;
         internal static string _DeviceID = string.Empty;
-        internal static string OnlineVersionURL = "https://downloads.vendor.example/LatestVer.txt";
-        internal static string LatestOnlineVersionURL = "https://downloads.vendor.example/VersionInfo.xml";
-        internal static string OnlineXAPFileURL = "https://downloads.vendor.example/ExamsEngine.xap";
+        internal static string DownloadsURL = ConfigurationManager.AppSettings["DownloadsURL"] ?? "https://downloads.vendor.example/";
+        internal static string OnlineVersionURL = DownloadsURL + "LatestVer.txt";
+        internal static string LatestOnlineVersionURL = DownloadsURL + "VersionInfo.xml";
+        internal static string OnlineXAPFileURL = DownloadsURL + "ExamsEngine.xap";
         internal static string XAPFileName = "eX.xap";
         internal static string SilverLightCurrentVersion = "2.51";
         internal static string RunnerCurrentVersion = "1.3";
@@ -237,7 +239,7 @@ namespace EngineRunner.Helpers
             {
                 if (MessageBox.Show("You have to install Microsoft Visual C++ 2015 Redistributable, Press ok to download and install. Cancel to quit", "Confirm", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
-                    Uri url = new Uri("https://downloads.vendor.example/vc_redist.exe");
+                    Uri url = new Uri(DownloadsURL + "vc_redist.exe");
                     if (!Directory.Exists(ApplicationDataPath + "\\" + CompanyName))
                         Directory.CreateDirectory(ApplicationDataPath + "\\" + CompanyName);
                     if (!Directory.Exists(ApplicationDataPath + "\\" + CompanyName + "\\" + ProductName))
@@ -285,9 +287,9 @@ namespace EngineRunner.Helpers
                     {
                         Uri url;
                         if (Environment.Is64BitOperatingSystem)
-                            url = new Uri("https://downloads.vendor.example/Silverlight_x64.exe");
+                            url = new Uri(DownloadsURL + "Silverlight_x64.exe");
                         else
-                            url = new Uri("https://downloads.vendor.example/Silverlight.exe");
+                            url = new Uri(DownloadsURL + "Silverlight.exe");
                         if (!Directory.Exists(ApplicationDataPath + "\\" + CompanyName))
                             Directory.CreateDirectory(ApplicationDataPath + "\\" + CompanyName);
                         if (!Directory.Exists(ApplicationDataPath + "\\" + CompanyName + "\\" + ProductName))
@@ -470,7 +472,7 @@ namespace EngineRunner.Helpers
                 CreateHWConfigurationFile();
             if (CheckForConnectedMonitorsCount())
             {
-                _clnt.InsertHardwareFailureLog(new HardwareFailureLog() { ClientID = ClientID, DeviceID = DeviceID, ErrorTime = DateTime.Now, HWType = ((int)HWType.Monitor).ToString(), Message = (isStartup) ? "Startup:MonitorsCount Exceeds 1" : "Continue:MonitorsCount Exceeds 1" });
+                _clnt.InsertHardwareFailureLog(new HardwareFailureLog() { ClientID = ClientID, DeviceID = DeviceID, ErrorTime = DateTime.Now, HWType = ((int)HardwareFailureType.MonitorsCount).ToString(), Message = (isStartup) ? "Startup:MonitorsCount Exceeds 1" : "Continue:MonitorsCount Exceeds 1" });
                 if (isStartup)
                 {
                     MessageBox.Show((isStartup) ? "You can`t start exam with multi screen." : "You can`t continue exam with multi screen.");
@@ -478,11 +480,11 @@ namespace EngineRunner.Helpers
                     Environment.Exit(0);
                     return false;
                 }
-                _clnt.InsertHardwareFailureLogFromWorkstation((int)HWType.Monitor, DeviceID);
+                _clnt.InsertHardwareFailureLogFromWorkstation((int)HardwareFailureType.MonitorsCount, DeviceID);
             }
             if (CheckForConnectedKeyboardsCount())
             {
-                _clnt.InsertHardwareFailureLog(new HardwareFailureLog() { ClientID = ClientID, DeviceID = DeviceID, ErrorTime = DateTime.Now, HWType = ((int)HWType.KeyBoard).ToString(), Message = (isStartup) ? "Startup:KeyboardCount Exceeds 1" : "Continue:KeyboardCount Exceeds 1" });
+                _clnt.InsertHardwareFailureLog(new HardwareFailureLog() { ClientID = ClientID, DeviceID = DeviceID, ErrorTime = DateTime.Now, HWType = ((int)HardwareFailureType.KeyboardCount).ToString(), Message = (isStartup) ? "Startup:KeyboardCount Exceeds 1" : "Continue:KeyboardCount Exceeds 1" });
                 if (isStartup)
                 {
                     MessageBox.Show((isStartup) ? "You can`t start exam with multi keyboards." : "You can`t continue exam with multi keyboards.");
@@ -490,11 +492,11 @@ namespace EngineRunner.Helpers
                     Environment.Exit(0);
                     return false;
                 }
-                _clnt.InsertHardwareFailureLogFromWorkstation((int)HWType.KeyBoard, DeviceID);
+                _clnt.InsertHardwareFailureLogFromWorkstation((int)HardwareFailureType.KeyboardCount, DeviceID);
             }
             if (CheckForConnectedMouseCount())
             {
-                _clnt.InsertHardwareFailureLog(new HardwareFailureLog() { ClientID = ClientID, DeviceID = DeviceID, ErrorTime = DateTime.Now, HWType = ((int)HWType.Mouse).ToString(), Message = (isStartup) ? "Startup:MouseCount Exceeds 1" : "Continue:MouseCount Exceeds 1" });
+                _clnt.InsertHardwareFailureLog(new HardwareFailureLog() { ClientID = ClientID, DeviceID = DeviceID, ErrorTime = DateTime.Now, HWType = ((int)HardwareFailureType.MouseCount).ToString(), Message = (isStartup) ? "Startup:MouseCount Exceeds 1" : "Continue:MouseCount Exceeds 1" });
                 if (isStartup)
                 {
                     MessageBox.Show((isStartup) ? "You can`t start exam with multi mouse." : "You can`t continue exam with multi mouse.");
@@ -502,7 +504,7 @@ namespace EngineRunner.Helpers
                     Environment.Exit(0);
                     return false;
                 }
-                _clnt.InsertHardwareFailureLogFromWorkstation((int)HWType.Mouse, DeviceID);
+                _clnt.InsertHardwareFailureLogFromWorkstation((int)HardwareFailureType.MouseCount, DeviceID);
             }
             return true;
         }
