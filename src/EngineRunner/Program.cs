@@ -1,6 +1,7 @@
 using EngineRunner.GlobalAdminWCF;
 using EngineRunner.Helpers;
 using EngineRunner.WSIntegrationInfo;
+using Microsoft.Win32;
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -10,6 +11,14 @@ namespace EngineRunner
 {
     static class Program
     {
+        static Program()
+        {
+            // The WCF calls wait on the thread that shows the message boxes and runs the timer;
+            // Windows Forms' synchronization context there would let Mono's HTTP client post its
+            // completion to that blocked thread, and the call would never end.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+        }
+
         [STAThread]
         static void Main()
         {
@@ -78,7 +87,9 @@ namespace EngineRunner
             };
             hardwareCheckTimer.Start();
 
-            RegEdit.SetKey(TaskManager.Disabled);
+            RegistryKey regkey = RegEdit.SetKey(TaskManager.Disabled);
+            if (regkey != null)
+                regkey.Close();
             string xapPath = Helper.ApplicationDataPath + "\\" + Helper.CompanyName + "\\" + Helper.ProductName + "\\" + Helper.XAPFileName;
             Helper.OpenSLLauncher(Helper.SilverlightPath + "sllauncher.exe", "/emulate:\"" + xapPath + "\" /origin:\"" + Helper.OnlineXAPFileURL + "\" /overwrite");
             Application.Run();
