@@ -17,7 +17,6 @@ namespace SlLauncher
             string xap = args.Where(a => a.StartsWith("/emulate:")).Select(a => a.Substring("/emulate:".Length).Trim('"')).FirstOrDefault() ?? string.Empty;
             var form = new Form { Text = "sllauncher: " + xap, Width = 640, Height = 200 };
             form.Controls.Add(new Label { Text = "Running " + xap, Dock = DockStyle.Fill });
-            Console.WriteLine("sllauncher " + string.Join(" ", args));
             Application.Run(form);
         }
     }

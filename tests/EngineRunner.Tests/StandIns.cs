@@ -78,6 +78,7 @@ namespace EngineRunner.Tests
     // and the installer stand-ins run as processes under the tests' display.
     sealed class Workstation : IDisposable
     {
+        internal const string TaskManagerKey = @"Software\Microsoft\Windows\CurrentVersion\Policies\System";
         internal readonly string Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "EngineRunnerTests", Guid.NewGuid().ToString("N"))).FullName;
         readonly List<Process> processes = new List<Process>();
 
@@ -121,11 +122,14 @@ namespace EngineRunner.Tests
             return process;
         }
 
-        // Starts the program behind its licence gate and waits until it runs the engine.
+        // Starts the program behind its licence gate and waits until it runs the engine. Until
+        // then it starts no process: the program's process checks fail on one that ends meanwhile.
         internal Process StartBehindGate(int clientID)
         {
             Process process = Start(StandIns.TestsExe, clientID.ToString());
-            WaitFor(() => Windows("^sllauncher").Any() || process.HasExited, "the engine's window");
+            WaitFor(() => Registry("CurrentUser", TaskManagerKey, "DisableTaskMgr") == "1" || process.HasExited, "Task Manager to be disabled");
+            if (!process.HasExited)
+                WaitFor(() => Windows("^sllauncher").Any(), "the engine's window");
             return process;
         }
 
@@ -136,8 +140,10 @@ namespace EngineRunner.Tests
 
         string Click(string button)
         {
-            string window = null;
-            WaitFor(() => (window = Windows("^" + button + "$").LastOrDefault()) != null, "a message box");
+            // One xdotool that waits: the program's process checks fail on a process that ends meanwhile.
+            string window = XDoTool("search --sync --onlyvisible --name \"^" + button + "$\"").Split('\n').First();
+            if (window.Length == 0)
+                throw new TimeoutException("waited in vain for a message box");
             string title = Windows("^Confirm$").Any() ? "Confirm" : "";
             XDoTool("mousemove --window " + window + " 5 5 click 1");
             WaitFor(() => !Windows("^" + button + "$").Contains(window), "the message box to close");
@@ -151,9 +157,9 @@ namespace EngineRunner.Tests
         {
             using (Process xdotool = Process.Start(new ProcessStartInfo("xdotool", args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true }))
             {
-                string output = xdotool.StandardOutput.ReadToEnd();
-                xdotool.WaitForExit();
-                return output;
+                if (!xdotool.WaitForExit(60000))
+                    xdotool.Kill();
+                return xdotool.StandardOutput.ReadToEnd();
             }
         }
 

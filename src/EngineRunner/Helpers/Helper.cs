@@ -381,7 +381,7 @@ namespace EngineRunner.Helpers
 
         internal static void CheckProcesses(WSIntegrationClient _clnt, int clntID, string _DeviceID)
         {
-            var allProcesses = Process.GetProcesses().ToList().OrderBy(x => x.ProcessName);
+            var allProcesses = GetRunningProcesses().OrderBy(x => x.ProcessName);
             ProcessInfo[] ProcessInfoArray = _clnt.GetProcesses(clntID);
             if (ProcessInfoArray.Any(x => allProcesses.Any(y => y.ProcessName == x.ProcessName)))
             {
@@ -397,6 +397,23 @@ namespace EngineRunner.Helpers
             _clnt.InsertWorkstationProcessesAsync(lsttest.Distinct().ToArray());
         }
 
+        // Mono reads a process's name only when it is first asked for, and fails for a process
+        // that has ended since the list was taken; such a process is left out.
+        internal static List<Process> GetRunningProcesses()
+        {
+            return Process.GetProcesses().Where(x =>
+            {
+                try
+                {
+                    return x.ProcessName != null;
+                }
+                catch (InvalidOperationException)
+                {
+                    return false;
+                }
+            }).ToList();
+        }
+
         internal static string GetSRURL(WSIntegrationClient _clnt, int clntID)
         {
             string str = _clnt.GetSRURL(clntID);
@@ -405,7 +422,7 @@ namespace EngineRunner.Helpers
 
         internal static bool CheckForRunningApplicationProcess()
         {
-            var RunningProcessObjList = (Process.GetProcesses().ToList()).Where(x => x.ProcessName == "EngineRunner").ToList();
+            var RunningProcessObjList = GetRunningProcesses().Where(x => x.ProcessName == "EngineRunner").ToList();
             return RunningProcessObjList.Count > 1;
         }
 
@@ -426,7 +443,17 @@ namespace EngineRunner.Helpers
         {
             var Mouses = new ManagementObjectSearcher("SELECT * FROM Win32_PointingDevice");
             var MouseCount = Mouses.Get().Count;
-            if (SystemInformation.PowerStatus.BatteryChargeStatus == BatteryChargeStatus.NoSystemBattery || SystemInformation.PowerStatus.BatteryChargeStatus == BatteryChargeStatus.Unknown)
+            BatteryChargeStatus BatteryStatus;
+            try
+            {
+                BatteryStatus = SystemInformation.PowerStatus.BatteryChargeStatus;
+            }
+            catch (NotImplementedException)
+            {
+                // Mono's Windows Forms tells the power status on Windows only.
+                BatteryStatus = BatteryChargeStatus.Unknown;
+            }
+            if (BatteryStatus == BatteryChargeStatus.NoSystemBattery || BatteryStatus == BatteryChargeStatus.Unknown)
             {
                 return MouseCount > 2;
             }
