@@ -66,6 +66,8 @@ namespace EngineRunner.Tests
         {
             if (!server.HasExited)
                 server.Kill();
+            server.WaitForExit();
+            Directory.Delete(Data, true);
         }
     }
 
@@ -178,8 +180,10 @@ namespace EngineRunner.Tests
         {
             foreach (Process process in processes.Where(p => !p.HasExited))
                 process.Kill();
-            using (Process.Start("pkill", "-f \"" + Folder + "\"")) { }
+            using (Process pkill = Process.Start("pkill", "-f \"" + Folder + "\""))
+                pkill.WaitForExit();
             Thread.Sleep(500);
+            Directory.Delete(Folder, true);
         }
     }
 }
