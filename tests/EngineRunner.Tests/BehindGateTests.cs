@@ -27,7 +27,10 @@ namespace EngineRunner.Tests
                 Assert.Equal("1", workstation.Registry("CurrentUser", Workstation.TaskManagerKey, "DisableTaskMgr"));
                 Assert.Single(Workstation.Windows(@"^sllauncher: .*ExamCo.eX.eX\.xap$"));
 
-                using (Process.Start("pkill", "-f sllauncher.exe")) { }
+                // Ends the workstation's own engine alone, by its id.
+                using (Process pgrep = Process.Start(new ProcessStartInfo("pgrep", "-f \"" + workstation.Folder + ".*sllauncher\"") { UseShellExecute = false, RedirectStandardOutput = true }))
+                using (Process engine = Process.GetProcessById(int.Parse(pgrep.StandardOutput.ReadToEnd().Trim())))
+                    engine.Kill();
                 Assert.True(program.WaitForExit(30000));
                 Assert.Equal("0", workstation.Registry("CurrentUser", Workstation.TaskManagerKey, "DisableTaskMgr"));
             }
@@ -36,11 +39,13 @@ namespace EngineRunner.Tests
         [Theory]
         [InlineData("Win32_Keyboard", 6, "KeyboardCount")]
         [InlineData("Win32_PointingDevice", 7, "MouseCount")]
+        [InlineData(null, 5, "MonitorsCount")]
         public void J6_MoreDevicesThanAllowedEndTheStartAndAreLogged(string wmiClass, int hardwareType, string what)
         {
-            using (var workstation = new Workstation(vcRuntime: true, silverlight: true))
+            using (var workstation = new Workstation(vcRuntime: true, silverlight: true, twoMonitors: wmiClass == null))
             {
-                workstation.Wmi(wmiClass, "Name=one", "Name=two", "Name=three");
+                if (wmiClass != null)
+                    workstation.Wmi(wmiClass, "Name=one", "Name=two", "Name=three");
                 Process program = workstation.Start(StandIns.TestsExe, "106");
                 Workstation.WaitFor(() => File.Exists(workstation.AppData("wsID.bin")) && standIns.Log("DeviceID=" + workstation.DeviceID).Length > 0, "the failure log");
                 workstation.ClickOK();

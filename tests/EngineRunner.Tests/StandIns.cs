@@ -77,16 +77,25 @@ namespace EngineRunner.Tests
     }
 
     // A workstation of its own: a home folder, a registry and a WMI folder, in which the program
-    // and the installer stand-ins run as processes under the tests' display.
+    // and the installer stand-ins run as processes under the tests' display, or under a display of
+    // its own with two monitors.
     sealed class Workstation : IDisposable
     {
         internal const string TaskManagerKey = @"Software\Microsoft\Windows\CurrentVersion\Policies\System";
         internal readonly string Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "EngineRunnerTests", Guid.NewGuid().ToString("N"))).FullName;
         readonly List<Process> processes = new List<Process>();
+        readonly string display;
 
-        internal Workstation(bool vcRuntime, bool silverlight)
+        internal Workstation(bool vcRuntime, bool silverlight, bool twoMonitors = false)
         {
             Directory.CreateDirectory(Path.Combine(Folder, "wmi"));
+            if (twoMonitors)
+            {
+                // Xvfb picks a free display and writes its number when it is ready.
+                Process xvfb = Process.Start(new ProcessStartInfo("Xvfb", "-displayfd 1 -noreset +xinerama -screen 0 1024x768x24 -screen 1 1024x768x24") { UseShellExecute = false, RedirectStandardOutput = true });
+                processes.Add(xvfb);
+                display = ":" + xvfb.StandardOutput.ReadLine();
+            }
             if (vcRuntime)
                 Start(StandIns.Built("stubs/vc_redist", "vc_redist")).WaitForExit();
             if (silverlight)
@@ -119,6 +128,8 @@ namespace EngineRunner.Tests
             start.EnvironmentVariables["WMI_CLASSES_PATH"] = Path.Combine(Folder, "wmi");
             start.EnvironmentVariables["IEXPLORE_LOG"] = Path.Combine(Folder, "iexplore.log");
             start.EnvironmentVariables["PATH"] = Path.Combine(StandIns.Root, "stubs") + ":" + Environment.GetEnvironmentVariable("PATH");
+            if (display != null)
+                start.EnvironmentVariables["DISPLAY"] = display;
             Process process = Process.Start(start);
             processes.Add(process);
             return process;
@@ -143,21 +154,24 @@ namespace EngineRunner.Tests
         string Click(string button)
         {
             // One xdotool that waits: the program's process checks fail on a process that ends meanwhile.
-            string window = XDoTool("search --sync --onlyvisible --name \"^" + button + "$\"").Split('\n').First();
+            string window = XDoTool("search --sync --onlyvisible --name \"^" + button + "$\"", display).Split('\n').First();
             if (window.Length == 0)
                 throw new TimeoutException("waited in vain for a message box");
-            string title = Windows("^Confirm$").Any() ? "Confirm" : "";
-            XDoTool("mousemove --window " + window + " 5 5 click 1");
-            WaitFor(() => !Windows("^" + button + "$").Contains(window), "the message box to close");
+            string title = Windows("^Confirm$", display).Any() ? "Confirm" : "";
+            XDoTool("mousemove --window " + window + " 5 5 click 1", display);
+            WaitFor(() => !Windows("^" + button + "$", display).Contains(window), "the message box to close");
             return title;
         }
 
-        internal static string[] Windows(string name) =>
-            XDoTool("search --onlyvisible --name \"" + name + "\"").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+        internal static string[] Windows(string name, string display = null) =>
+            XDoTool("search --onlyvisible --name \"" + name + "\"", display).Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
 
-        static string XDoTool(string args)
+        static string XDoTool(string args, string display = null)
         {
-            using (Process xdotool = Process.Start(new ProcessStartInfo("xdotool", args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true }))
+            var start = new ProcessStartInfo("xdotool", args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            if (display != null)
+                start.EnvironmentVariables["DISPLAY"] = display;
+            using (Process xdotool = Process.Start(start))
             {
                 if (!xdotool.WaitForExit(60000))
                     xdotool.Kill();

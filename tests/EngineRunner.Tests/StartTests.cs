@@ -80,7 +80,7 @@ namespace EngineRunner.Tests
                 workstation.Start(StandIns.EngineRunner);
                 Workstation.WaitFor(() => Workstation.Windows("^OK$").Length > 0, "the licence gate");
                 Assert.Equal("engine 2.51", File.ReadAllText(workstation.AppData("eX.xap")));
-                Assert.StartsWith("2.51", File.ReadAllText(workstation.AppData("LKver.bin")));
+                Assert.Equal("2.51", File.ReadAllText(workstation.AppData("LKver.bin")));
                 workstation.ClickOK();
 
                 standIns.Download("LatestVer.txt", "2.52;1.3");

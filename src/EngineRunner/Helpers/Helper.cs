@@ -334,7 +334,7 @@ namespace EngineRunner.Helpers
                     {
                         var Version = wc.DownloadString(OnlineVersionURL);
                         wc.DownloadFile(new Uri(OnlineXAPFileURL), ApplicationDataPath + "\\" + CompanyName + "\\" + ProductName + "\\" + XAPFileName);
-                        UpdateVersionFile(Version);
+                        UpdateVersionFile(Version.Split(';')[0]);
                     }
                     else
                     {
