@@ -105,7 +105,7 @@ namespace System.Management
         }
     }
 
-    public class ManagementBaseObject
+    public class ManagementBaseObject : IDisposable
     {
         internal ManagementBaseObject(Dictionary<string, object> properties)
         {
@@ -117,6 +117,10 @@ namespace System.Management
         public object this[string propertyName] => Properties[propertyName].Value;
 
         public object GetPropertyValue(string propertyName) => this[propertyName];
+
+        public void Dispose()
+        {
+        }
     }
 
     public class ManagementObject : ManagementBaseObject

@@ -129,16 +129,18 @@ namespace EngineRunner.Helpers
         internal static string FindApplicationPath(string keyPath,string applicationName)
         {
             RegistryKey key = Registry.LocalMachine;
-            RegistryKey RegKey = key.OpenSubKey(keyPath);
-            foreach (string subKey in RegKey.GetSubKeyNames())
-            {
-                RegistryKey skey = RegKey.OpenSubKey(subKey);
-                object name = skey.GetValue("DisplayName");
-                if (name != null && name.ToString() == applicationName)
+            using (RegistryKey RegKey = key.OpenSubKey(keyPath))
+                foreach (string subKey in RegKey.GetSubKeyNames())
                 {
-                    return skey.GetValue("InstallLocation").ToString();
+                    using (RegistryKey skey = RegKey.OpenSubKey(subKey))
+                    {
+                        object name = skey.GetValue("DisplayName");
+                        if (name != null && name.ToString() == applicationName)
+                        {
+                            return skey.GetValue("InstallLocation")?.ToString();
+                        }
+                    }
                 }
-            }
             return null;
         }
         internal static string GetInstallPath(string applicationName)
@@ -160,8 +162,10 @@ namespace EngineRunner.Helpers
         {
             try
             {
-                WebClient wc = new WebClient();
-                string cac = wc.DownloadString(URL);
+                using (WebClient wc = new WebClient())
+                {
+                    string cac = wc.DownloadString(URL);
+                }
                 return true;
             }
             catch (Exception)
@@ -247,8 +251,8 @@ namespace EngineRunner.Helpers
                     if (!File.Exists(ApplicationDataPath + "\\" + CompanyName + "\\" + ProductName + "\\" + ConfigFileName))
                         File.WriteAllText(ApplicationDataPath + "\\" + CompanyName + "\\" + ProductName + "\\" + ConfigFileName, "0");
                     var destination = ApplicationDataPath + "\\" + CompanyName + "\\" + ProductName + "\\vc_redist.exe";
-                    WebClient wc = new WebClient();
-                    wc.DownloadFile(url, destination);
+                    using (WebClient wc = new WebClient())
+                        wc.DownloadFile(url, destination);
                     OpensslLauncher(destination, string.Empty);
                     CheckForVC2015();
                 }
@@ -297,8 +301,8 @@ namespace EngineRunner.Helpers
                         if (!File.Exists(ApplicationDataPath + "\\" + CompanyName + "\\" + ProductName + "\\" + ConfigFileName))
                             File.WriteAllText(ApplicationDataPath + "\\" + CompanyName + "\\" + ProductName + "\\" + ConfigFileName, "0");
                         var destination = ApplicationDataPath + "\\" + CompanyName + "\\" + ProductName + "\\Silverlight.exe";
-                        WebClient wc = new WebClient();
-                        wc.DownloadFile(url, destination);
+                        using (WebClient wc = new WebClient())
+                            wc.DownloadFile(url, destination);
                         OpensslLauncher(destination, string.Empty);
                         CheckForSilverlight();
                     }
@@ -434,15 +438,19 @@ namespace EngineRunner.Helpers
 
         internal static bool CheckForConnectedKeyboardsCount()
         {
-            var Keeboards = new ManagementObjectSearcher("SELECT * FROM Win32_Keyboard");
-            var KeeboardsCount = Keeboards.Get().Count;
+            int KeeboardsCount;
+            using (var Keeboards = new ManagementObjectSearcher("SELECT * FROM Win32_Keyboard"))
+            using (var KeeboardsList = Keeboards.Get())
+                KeeboardsCount = KeeboardsList.Count;
             return KeeboardsCount > 2;
         }
 
         internal static bool CheckForConnectedMouseCount()
         {
-            var Mouses = new ManagementObjectSearcher("SELECT * FROM Win32_PointingDevice");
-            var MouseCount = Mouses.Get().Count;
+            int MouseCount;
+            using (var Mouses = new ManagementObjectSearcher("SELECT * FROM Win32_PointingDevice"))
+            using (var MousesList = Mouses.Get())
+                MouseCount = MousesList.Count;
             BatteryChargeStatus BatteryStatus;
             try
             {

@@ -18,17 +18,19 @@ namespace EngineRunner.Helpers
         /// <returns></returns>
         public static string ProcessorID()
         {
-            ManagementObjectSearcher oMOS = new ManagementObjectSearcher("Select ProcessorID From Win32_processor");
-            ManagementObjectCollection col = oMOS.Get();
-
-            string Id = string.Empty;
-            // Only the first row is read, and with no rows the empty string is returned.
-            foreach (ManagementObject mo in col)
+            using (ManagementObjectSearcher oMOS = new ManagementObjectSearcher("Select ProcessorID From Win32_processor"))
+            using (ManagementObjectCollection col = oMOS.Get())
             {
-                Id = mo["ProcessorID"].ToString();
-                break;
+                string Id = string.Empty;
+                // Only the first row is read, and with no rows the empty string is returned.
+                foreach (ManagementObject mo in col)
+                {
+                    using (mo)
+                        Id = mo["ProcessorID"].ToString();
+                    break;
+                }
+                return Id;
             }
-            return Id;
         }
 
         /// <summary>
@@ -38,12 +40,15 @@ namespace EngineRunner.Helpers
         public static uint ProcessorSpeed()
         {
             uint processorSpeed = 0;
-            ManagementObjectSearcher oMOS = new ManagementObjectSearcher("select MaxClockSpeed from Win32_Processor");
-            // On multi-socket machines each row overwrites the previous one, so the last
-            // processor's value wins, and with no rows the result stays 0.
-            foreach (ManagementBaseObject oManagementObject in oMOS.Get())
+            using (ManagementObjectSearcher oMOS = new ManagementObjectSearcher("select MaxClockSpeed from Win32_Processor"))
+            using (ManagementObjectCollection col = oMOS.Get())
             {
-                processorSpeed = (uint)oManagementObject["MaxClockSpeed"];
+                // On multi-socket machines each row overwrites the previous one, so the last
+                // processor's value wins, and with no rows the result stays 0.
+                foreach (ManagementBaseObject oManagementObject in col)
+                {
+                    processorSpeed = (uint)oManagementObject["MaxClockSpeed"];
+                }
             }
             return processorSpeed;
         }

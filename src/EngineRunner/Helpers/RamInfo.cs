@@ -16,11 +16,12 @@ namespace EngineRunner.Helpers
         public static long RamSize()
         {
             string Query = "SELECT Capacity FROM Win32_PhysicalMemory";  // Other than Capacity we didn't find a good attribute 
-            ManagementObjectSearcher Searcher = new ManagementObjectSearcher(Query);
             long Capacity = 0;
 
-            foreach (ManagementObject WniPART in Searcher.Get())
-               Capacity +=  Convert.ToInt64(WniPART.Properties["Capacity"].Value); 
+            using (ManagementObjectSearcher Searcher = new ManagementObjectSearcher(Query))
+            using (ManagementObjectCollection Parts = Searcher.Get())
+                foreach (ManagementObject WniPART in Parts)
+                   Capacity +=  Convert.ToInt64(WniPART.Properties["Capacity"].Value); 
 
             // This converts bytes to MiB, since 1048576 is 1024 × 1024; two 8 GiB modules
             // (17179869184 bytes) give 16384.

@@ -70,9 +70,8 @@ namespace EngineRunner.Helpers
         {
             SignalRClient Helper = new SignalRClient(url, string.Empty);
 
-            // The returned task is not awaited, so the client may still be connecting when it is
-            // handed back.
-            Helper.Start();
+            // Waits for the connection, so a server that can't be reached fails the call.
+            Helper.Start().Wait();
 
             return Helper;
         }
