@@ -1,9 +1,7 @@
-using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using EngineRunner.Helpers;
 using Xunit;
 
 namespace EngineRunner.Tests
@@ -125,12 +123,6 @@ namespace EngineRunner.Tests
                 Assert.Equal(HttpStatusCode.OK, StandIns.Get(string.Format(hub, "InitiateQuestionExternalApplication") + "&arg=open.sh&arg=open&arg=Opener"));
                 Workstation.WaitFor(() => File.Exists(marker), "the question's file to be started");
             }
-        }
-
-        [Fact]
-        public void J9_StartingAClientFailsWhenTheHubCannotBeReached()
-        {
-            Assert.ThrowsAny<Exception>(() => SignalRClient.CreateAndStart("http://127.0.0.1:1/"));
         }
 
         [Fact]

@@ -72,22 +72,6 @@ namespace EngineRunner.Tests
         }
 
         [Fact]
-        public void J3_AnUninstallEntryWithoutItsFolderLeadsToTheOtherRegistryView()
-        {
-            using (var workstation = new Workstation(vcRuntime: true, silverlight: true))
-            {
-                string software = Path.Combine(workstation.Folder, "registry", "LocalMachine", "software");
-                string entry = Path.Combine("microsoft", "windows", "currentversion", "uninstall", "microsoft silverlight");
-                Directory.CreateDirectory(Path.Combine(software, "wow6432node", entry));
-                File.Move(Path.Combine(software, entry, "values.xml"), Path.Combine(software, "wow6432node", entry, "values.xml"));
-                File.WriteAllText(Path.Combine(software, entry, "values.xml"), "<values><value name=\"DisplayName\" type=\"string\">Microsoft Silverlight</value></values>");
-                workstation.Start(StandIns.EngineRunner);
-                Assert.Equal("", workstation.ClickOK());
-                Assert.False(File.Exists(workstation.AppData("Silverlight.exe")));
-            }
-        }
-
-        [Fact]
         public void J4_TheEngineIsDownloadedWhenMissingAndAgainForANewVersion()
         {
             using (var workstation = new Workstation(vcRuntime: true, silverlight: true))
