@@ -70,7 +70,7 @@ namespace EngineRunner.Helpers
 			Directory.Delete(target_dir, true);
 		}
 
-        internal static void OpensslLauncher(string Launcher,string args)
+        internal static void OpenInstaller(string Launcher,string args)
         {
             ProcessStartInfo startInfo = new ProcessStartInfo
             {
@@ -80,8 +80,8 @@ namespace EngineRunner.Helpers
                 FileName = Launcher,
                 Arguments = args
             };
-            Task err = Task.Factory.StartNew(() => InitiateThread(startInfo));
-            Task.WaitAll(err);
+            Task task = Task.Factory.StartNew(() => InitiateThread(startInfo));
+            Task.WaitAll(task);
         }
 
         internal static void OpenSLLauncher(string Launcher,string args)
@@ -94,8 +94,8 @@ namespace EngineRunner.Helpers
                 FileName = Launcher,
                 Arguments = args
             };
-            Task err = Task.Factory.StartNew(() => InitiateThread(startInfo));
-            err.ContinueWith(RaiseEventWhenTaskCompleted);
+            Task task = Task.Factory.StartNew(() => InitiateThread(startInfo));
+            task.ContinueWith(EnableTaskManagerAndExit);
         }
 
         internal static void UninstallPreviousVersion()
@@ -111,7 +111,7 @@ namespace EngineRunner.Helpers
           catch { }
 
         }
-        private async static Task RaiseEventWhenTaskCompleted(Task task)
+        private async static Task EnableTaskManagerAndExit(Task task)
         {
             RegistryKey regkey = RegEdit.SetKey(TaskManager.Enabled);
             if (regkey != null)
@@ -121,9 +121,9 @@ namespace EngineRunner.Helpers
         }
         private static void InitiateThread(ProcessStartInfo startInfo)
         {
-            using (Process openssl = Process.Start(startInfo))
+            using (Process process = Process.Start(startInfo))
             {
-                openssl.StandardOutput.ReadToEnd();
+                process.StandardOutput.ReadToEnd();
             }
         }
         internal static string FindApplicationPath(string keyPath,string applicationName)
@@ -164,7 +164,7 @@ namespace EngineRunner.Helpers
             {
                 using (WebClient wc = new WebClient())
                 {
-                    string cac = wc.DownloadString(URL);
+                    wc.DownloadString(URL);
                 }
                 return true;
             }
@@ -253,7 +253,7 @@ namespace EngineRunner.Helpers
                     var destination = ApplicationDataPath + "\\" + CompanyName + "\\" + ProductName + "\\vc_redist.exe";
                     using (WebClient wc = new WebClient())
                         wc.DownloadFile(url, destination);
-                    OpensslLauncher(destination, string.Empty);
+                    OpenInstaller(destination, string.Empty);
                     CheckForVC2015();
                 }
                 else
@@ -303,7 +303,7 @@ namespace EngineRunner.Helpers
                         var destination = ApplicationDataPath + "\\" + CompanyName + "\\" + ProductName + "\\Silverlight.exe";
                         using (WebClient wc = new WebClient())
                             wc.DownloadFile(url, destination);
-                        OpensslLauncher(destination, string.Empty);
+                        OpenInstaller(destination, string.Empty);
                         CheckForSilverlight();
                     }
                     else
@@ -358,8 +358,8 @@ namespace EngineRunner.Helpers
             {
                 if (CheckWebsite(OnlineVersionURL))
                 {
-                    var cac = wc.DownloadString(OnlineVersionURL);
-                    if (cac.Split(';')[1] != RunnerCurrentVersion)
+                    var versions = wc.DownloadString(OnlineVersionURL);
+                    if (versions.Split(';')[1] != RunnerCurrentVersion)
                     {
                         MessageBox.Show("This is old version of ralsavex engine. kindly install the new version from site.");
                         Process.Start("iexplore", "https://www.vendor.example/enginews.php");
@@ -367,10 +367,10 @@ namespace EngineRunner.Helpers
                         Environment.Exit(0);
                         return;
                     }
-                    if (cac.Split(';')[0] != SilverLightCurrentVersion)
+                    if (versions.Split(';')[0] != SilverLightCurrentVersion)
                     {
                         wc.DownloadFile(new Uri(OnlineXAPFileURL), ApplicationDataPath + "\\" + CompanyName + "\\" + ProductName + "\\" + XAPFileName);
-                        UpdateVersionFile(cac.Split(';')[0]);
+                        UpdateVersionFile(versions.Split(';')[0]);
                     }
                 }
                 else
@@ -393,12 +393,12 @@ namespace EngineRunner.Helpers
                 Application.Exit();
                 Environment.Exit(0);
             }
-            List<WorkstationProcess> lsttest = new List<WorkstationProcess>();
-            foreach (var pn in allProcesses.ToList().Select(x => x.ProcessName).Distinct())
+            List<WorkstationProcess> workstationProcesses = new List<WorkstationProcess>();
+            foreach (var pn in allProcesses.Select(x => x.ProcessName).Distinct())
             {
-                lsttest.Add(new WorkstationProcess() { ClientID = clntID, ProcessName = pn, DeviceID = _DeviceID });
+                workstationProcesses.Add(new WorkstationProcess() { ClientID = clntID, ProcessName = pn, DeviceID = _DeviceID });
             }
-            _clnt.InsertWorkstationProcessesAsync(lsttest.Distinct().ToArray());
+            _clnt.InsertWorkstationProcessesAsync(workstationProcesses.Distinct().ToArray());
         }
 
         // Mono reads a process's name only when it is first asked for, and fails for a process
@@ -420,29 +420,26 @@ namespace EngineRunner.Helpers
 
         internal static string GetSRURL(WSIntegrationClient _clnt, int clntID)
         {
-            string str = _clnt.GetSRURL(clntID);
-            return str;
+            return _clnt.GetSRURL(clntID);
         }
 
         internal static bool CheckForRunningApplicationProcess()
         {
-            var RunningProcessObjList = GetRunningProcesses().Where(x => x.ProcessName == "EngineRunner").ToList();
-            return RunningProcessObjList.Count > 1;
+            return GetRunningProcesses().Count(x => x.ProcessName == "EngineRunner") > 1;
         }
 
         internal static bool CheckForConnectedMonitorsCount()
         {
-            int MonitorsCount = SystemInformation.MonitorCount;
-            return MonitorsCount > 1;
+            return SystemInformation.MonitorCount > 1;
         }
 
         internal static bool CheckForConnectedKeyboardsCount()
         {
-            int KeeboardsCount;
-            using (var Keeboards = new ManagementObjectSearcher("SELECT * FROM Win32_Keyboard"))
-            using (var KeeboardsList = Keeboards.Get())
-                KeeboardsCount = KeeboardsList.Count;
-            return KeeboardsCount > 2;
+            int KeyboardsCount;
+            using (var Keyboards = new ManagementObjectSearcher("SELECT * FROM Win32_Keyboard"))
+            using (var KeyboardsList = Keyboards.Get())
+                KeyboardsCount = KeyboardsList.Count;
+            return KeyboardsCount > 2;
         }
 
         internal static bool CheckForConnectedMouseCount()
