@@ -23,14 +23,14 @@ namespace EngineRunner.Helpers {
         Disabled = 1
     }
     public enum HardwareFailureType {
-        Camera=(int)1,
-        Keyboard=(int)2,
-        Mic=(int)3,
-        Speakers=(int)4,
-        MonitorsCount=(int)5,
-        KeyboardCount=(int)6,
-        MouseCount=(int)7,
-        USBStorageCount=(int)8
+        Camera=1,
+        Keyboard=2,
+        Mic=3,
+        Speakers=4,
+        MonitorsCount=5,
+        KeyboardCount=6,
+        MouseCount=7,
+        USBStorageCount=8
     }
 
 }

@@ -20,8 +20,8 @@ namespace EngineRunner.Helpers
 
             using (ManagementObjectSearcher Searcher = new ManagementObjectSearcher(Query))
             using (ManagementObjectCollection Parts = Searcher.Get())
-                foreach (ManagementObject WniPART in Parts)
-                   Capacity +=  Convert.ToInt64(WniPART.Properties["Capacity"].Value); 
+                foreach (ManagementObject Part in Parts)
+                   Capacity +=  Convert.ToInt64(Part.Properties["Capacity"].Value); 
 
             // This converts bytes to MiB, since 1048576 is 1024 × 1024; two 8 GiB modules
             // (17179869184 bytes) give 16384.

@@ -68,12 +68,12 @@ namespace EngineRunner.Helpers
 
         public static SignalRClient CreateAndStart(string url)
         {
-            SignalRClient Helper = new SignalRClient(url, string.Empty);
+            SignalRClient Client = new SignalRClient(url, string.Empty);
 
             // Waits for the connection, so a server that can't be reached fails the call.
-            Helper.Start().Wait();
+            Client.Start().Wait();
 
-            return Helper;
+            return Client;
         }
 
         public Task Start()
