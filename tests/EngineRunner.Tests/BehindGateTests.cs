@@ -18,7 +18,7 @@ namespace EngineRunner.Tests
         }
 
         [Fact]
-        public void J11_TaskManagerIsOffWhileTheEngineRunsAndOnWhenItEnds()
+        public void TaskManagerIsOffWhileTheEngineRunsAndOnWhenItEnds()
         {
             using (var workstation = new Workstation(vcRuntime: true, silverlight: true))
             {
@@ -40,7 +40,7 @@ namespace EngineRunner.Tests
         [InlineData("Win32_Keyboard", 6, "KeyboardCount")]
         [InlineData("Win32_PointingDevice", 7, "MouseCount")]
         [InlineData(null, 5, "MonitorsCount")]
-        public void J6_MoreDevicesThanAllowedEndTheStartAndAreLogged(string wmiClass, int hardwareType, string what)
+        public void MoreDevicesThanAllowedEndTheStartAndAreLogged(string wmiClass, int hardwareType, string what)
         {
             using (var workstation = new Workstation(vcRuntime: true, silverlight: true, twoMonitors: wmiClass == null))
             {
@@ -57,7 +57,7 @@ namespace EngineRunner.Tests
         }
 
         [Fact]
-        public void J7_ARunningBlockedProgramEndsTheStart()
+        public void ARunningBlockedProgramEndsTheStart()
         {
             using (var workstation = new Workstation(vcRuntime: true, silverlight: true))
             using (Process blocked = Process.Start("sleep", "120"))
@@ -72,7 +72,7 @@ namespace EngineRunner.Tests
         }
 
         [Fact]
-        public void J7_TheRunningProgramsAreUploaded()
+        public void TheRunningProgramsAreUploaded()
         {
             using (var workstation = new Workstation(vcRuntime: true, silverlight: true))
             {
@@ -83,7 +83,7 @@ namespace EngineRunner.Tests
         }
 
         [Fact]
-        public void J8_TheWorkstationReportCarriesTheHardwareValues()
+        public void TheWorkstationReportCarriesTheHardwareValues()
         {
             using (var workstation = new Workstation(vcRuntime: true, silverlight: true))
             {
@@ -105,7 +105,7 @@ namespace EngineRunner.Tests
         }
 
         [Fact]
-        public void J9_TheHubCallsReachTheWorkstation()
+        public void TheHubCallsReachTheWorkstation()
         {
             using (var workstation = new Workstation(vcRuntime: true, silverlight: true))
             {
@@ -126,7 +126,7 @@ namespace EngineRunner.Tests
         }
 
         [Fact]
-        public void J10_DuringTheExamAFailureIsLoggedAndReportedAndTheExamGoesOn()
+        public void DuringTheExamAFailureIsLoggedAndReportedAndTheExamGoesOn()
         {
             using (var workstation = new Workstation(vcRuntime: true, silverlight: true))
             {

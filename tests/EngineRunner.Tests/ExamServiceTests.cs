@@ -3,7 +3,7 @@ using Xunit;
 
 namespace EngineRunner.Tests
 {
-    // J12: the exam service client of the program, as its example uses it.
+    // The exam service client of the program, as its example uses it.
     [Collection("stand-ins")]
     public class ExamServiceTests
     {
@@ -27,7 +27,7 @@ namespace EngineRunner.Tests
         }
 
         [Fact]
-        public void J12_TheClientReturnsTheSessionAndItsEndMessage()
+        public void TheClientReturnsTheSessionAndItsEndMessage()
         {
             standIns.Write("sessions.txt",
                 "SessionID=3\tClientID=1\tHardwareCheckIntervalInMinutes=2",

@@ -16,7 +16,7 @@ namespace EngineRunner.Tests
         }
 
         [Fact]
-        public void J1_FromAnEmptyHomeTheStartInstallsWhatIsMissingAndStopsAtTheLicenceGate()
+        public void FromAnEmptyHomeTheStartInstallsWhatIsMissingAndStopsAtTheLicenceGate()
         {
             using (var workstation = new Workstation(vcRuntime: false, silverlight: false))
             {
@@ -32,7 +32,7 @@ namespace EngineRunner.Tests
         }
 
         [Fact]
-        public void J2_AMissingVCRuntimeIsDownloadedAndInstalled()
+        public void AMissingVCRuntimeIsDownloadedAndInstalled()
         {
             using (var workstation = new Workstation(vcRuntime: false, silverlight: true))
             {
@@ -45,7 +45,7 @@ namespace EngineRunner.Tests
         }
 
         [Fact]
-        public void J2_CancellingTheVCRuntimeQuits()
+        public void CancellingTheVCRuntimeQuits()
         {
             using (var workstation = new Workstation(vcRuntime: false, silverlight: true))
             {
@@ -59,7 +59,7 @@ namespace EngineRunner.Tests
         }
 
         [Fact]
-        public void J3_MissingSilverlightIsDownloadedAndInstalled()
+        public void MissingSilverlightIsDownloadedAndInstalled()
         {
             using (var workstation = new Workstation(vcRuntime: true, silverlight: false))
             {
@@ -72,7 +72,7 @@ namespace EngineRunner.Tests
         }
 
         [Fact]
-        public void J4_TheEngineIsDownloadedWhenMissingAndAgainForANewVersion()
+        public void TheEngineIsDownloadedWhenMissingAndAgainForANewVersion()
         {
             using (var workstation = new Workstation(vcRuntime: true, silverlight: true))
             {
@@ -95,7 +95,7 @@ namespace EngineRunner.Tests
         }
 
         [Fact]
-        public void J4_AnotherRunnerVersionOpensTheSiteAndQuits()
+        public void AnotherRunnerVersionOpensTheSiteAndQuits()
         {
             using (var workstation = new Workstation(vcRuntime: true, silverlight: true))
             {
@@ -108,7 +108,7 @@ namespace EngineRunner.Tests
         }
 
         [Fact]
-        public void J4_WithoutTheDownloadsSiteTheStartQuits()
+        public void WithoutTheDownloadsSiteTheStartQuits()
         {
             using (var workstation = new Workstation(vcRuntime: true, silverlight: true))
             {
@@ -121,7 +121,7 @@ namespace EngineRunner.Tests
         }
 
         [Fact]
-        public void J5_TheLicenceServiceRefusesAndTheStartEnds()
+        public void TheLicenceServiceRefusesAndTheStartEnds()
         {
             using (var workstation = new Workstation(vcRuntime: true, silverlight: true))
             {
